@@ -37,7 +37,7 @@ namespace UnityEngine
 			script.GetType().GetMethod("Start", NonPublic | Instance).Invoke(script, null);
 			while (ReadLine() is string line)
 			{
-				script.GetType().GetMethod(line)?.Invoke(script, null);
+				script.GetType().GetMethod(line, [])?.Invoke(script, null);
 			}
 		}
 	}
